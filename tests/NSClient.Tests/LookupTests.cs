@@ -18,10 +18,6 @@ namespace NSClient.Tests {
             return ((RecordRef)written.baseRef).internalId;
         }
 
-        static RecordRef Ref(string internalId) {
-            return new RecordRef { internalId = internalId };
-        }
-
         [Fact]
         public void GetSavedSearchAnswersThatTypesSearches() {
             var found = service.getSavedSearch(new GetSavedSearchRecord { searchType = SearchRecordType.customer, searchTypeSpecified = true });

@@ -21,10 +21,6 @@ namespace NSClient.Tests {
             return (RecordRef)written.baseRef;
         }
 
-        static RecordRef Ref(string internalId) {
-            return new RecordRef { internalId = internalId, type = RecordType.customer, typeSpecified = true };
-        }
-
         [Fact]
         public void AddStoresRecordsThatGetReturns() {
             var acme = Ref(service.add(Customer("ACME", "ext-1")));

@@ -41,6 +41,10 @@ namespace NSClient.Tests {
             return service;
         }
 
+        protected static RecordRef Ref(string internalId) {
+            return new RecordRef { internalId = internalId };
+        }
+
         // The code of the one status detail of a failed answer.
         protected static string Failure(Status status) {
             Assert.False(status.isSuccess);
