@@ -16,7 +16,7 @@ namespace NSClient.Tests {
         }
 
         RecordRef Add(string entityId) {
-            return (RecordRef)service.add(new Customer { entityId = entityId, externalId = entityId }).baseRef;
+            return Ref(service.add(new Customer { entityId = entityId, externalId = entityId }));
         }
 
         // Waits, bounded, until checkAsyncStatus says the job is finished, then answers its result.

@@ -13,9 +13,7 @@ namespace NSClient.Tests {
         }
 
         string Add(Record record) {
-            var written = service.add(record);
-            Assert.True(written.status.isSuccess);
-            return ((RecordRef)written.baseRef).internalId;
+            return Ref(service.add(record)).internalId;
         }
 
         [Fact]

@@ -16,11 +16,6 @@ namespace NSClient.Tests {
             return new Customer { entityId = entityId, companyName = entityId + " Ltd", email = entityId + "@example.com", externalId = externalId };
         }
 
-        static RecordRef Ref(WriteResponse written) {
-            Assert.True(written.status.isSuccess);
-            return (RecordRef)written.baseRef;
-        }
-
         [Fact]
         public void AddStoresRecordsThatGetReturns() {
             var acme = Ref(service.add(Customer("ACME", "ext-1")));

@@ -45,6 +45,12 @@ namespace NSClient.Tests {
             return new RecordRef { internalId = internalId };
         }
 
+        // The RecordRef of a successful write.
+        protected static RecordRef Ref(WriteResponse written) {
+            Assert.True(written.status.isSuccess);
+            return (RecordRef)written.baseRef;
+        }
+
         // The code of the one status detail of a failed answer.
         protected static string Failure(Status status) {
             Assert.False(status.isSuccess);
