@@ -1,4 +1,4 @@
-// The operations of the web service's stand-in, not the real service (shared/STANDIN.md): each answer is computed
+// The operations of the web service's stand-in, not the real service: each answer is computed
 // from the request, from account.xml and from the records that the callers stored.
 using System;
 using System.Collections.Generic;

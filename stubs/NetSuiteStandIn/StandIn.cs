@@ -1,4 +1,4 @@
-// A stand-in for the ERP web service that src/NetSuiteService.cs calls, not the real service (shared/STANDIN.md):
+// A stand-in for the ERP web service that src/NetSuiteService.cs calls, not the real service:
 // it answers the proxy's 46 operations over HTTP on this machine, computing each answer from the request, from
 // account.xml and from what its callers stored in memory. This file holds the envelope, the callers and the helpers;
 // Operations.cs holds the operations.
