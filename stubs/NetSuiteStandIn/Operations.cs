@@ -270,7 +270,7 @@ namespace NetSuiteStandIn {
 
         Rec Initialize(XElement initializeRecord) {
             var reference = initializeRecord.Element(Core + "reference");
-            var from = Find("customer", (string)reference.Attribute("internalId"), (string)reference.Attribute("externalId"));
+            var from = reference == null ? null : Find("customer", (string)reference.Attribute("internalId"), (string)reference.Attribute("externalId"));
             if (from == null || (string)initializeRecord.Element(Core + "type") != "invoice" || (string)reference.Attribute("type") != "customer")
                 throw new Failure("INVALID_INITIALIZE_REF", "An invoice is initialized from a stored customer.");
             return new Rec { Type = "invoice", XsiType = TranSales + "Invoice", Fields = { RefTo(TranSales + "entity", from) } };

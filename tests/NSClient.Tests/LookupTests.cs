@@ -38,6 +38,7 @@ namespace NSClient.Tests {
             var entity = Assert.IsType<Invoice>(service.initialize(from(customer)).record).entity;
             Assert.Equal(customer + ":ACME", entity.internalId + ":" + entity.name);
             Assert.Equal("INVALID_INITIALIZE_REF", Failure(service.initialize(from("999")).status));
+            Assert.Equal("INVALID_INITIALIZE_REF", Failure(service.initialize(new InitializeRecord { type = InitializeType.invoice }).status));
             var list = service.initializeList(new[] { from("999"), from(customer) });
             Assert.Equal(new[] { false, true }, list.readResponse.Select(r => r.status.isSuccess));
         }
