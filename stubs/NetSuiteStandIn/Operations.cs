@@ -151,8 +151,8 @@ namespace NetSuiteStandIn {
                 { "getPostingTransactionSummary", c => Answer(Core + "getPostingTransactionSummaryResult", () => {
                     XElement fields = c.Arg("fields"), filters = c.Arg("filters");
                     string[] names = { "period", "account", "entity" }, stored = { "postingPeriod", "account", "entity" };
-                    var set = Enumerable.Range(0, 3).Where(i => fields != null && (bool?)fields.Element(Core + names[i]) == true).ToList();
-                    var invoices = records.Where(r => r.Type == "invoice" && Enumerable.Range(0, 3).All(i => {
+                    var set = Enumerable.Range(0, names.Length).Where(i => fields != null && (bool?)fields.Element(Core + names[i]) == true).ToList();
+                    var invoices = records.Where(r => r.Type == "invoice" && Enumerable.Range(0, names.Length).All(i => {
                         var list = filters == null ? null : filters.Element(Core + names[i]);
                         return list == null || list.Elements(Core + "recordRef").Any(x => (string)x.Attribute("internalId") == RefId(r, stored[i]));
                     }));
